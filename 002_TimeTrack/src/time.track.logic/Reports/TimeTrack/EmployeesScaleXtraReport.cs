@@ -1,0 +1,39 @@
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraReports.UI;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
+
+namespace time.track
+{
+    public partial class EmployeesScaleXtraReport : DevExpress.XtraReports.UI.XtraReport
+    {
+        private void xrTableCellDayValue_BeforePrint(object sender, PrintEventArgs e)
+        {
+            PaintCells((XRTableCell)sender);
+        }
+
+        private void xrTableCellName_BeforePrint(object sender, PrintEventArgs e)
+        {
+            DataRowView currentRowView = (DataRowView)GetCurrentRow();
+            if (currentRowView.Row[0].ToString() == "0")
+            {
+                xrTableCellNumber.BackColor = Color.LightGray;
+                xrTableCellNumber.ForeColor = Color.Black;
+                xrTableCellName.BackColor = Color.LightGray;
+                xrTableCellName.ForeColor = Color.Black;
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
