@@ -10,6 +10,21 @@ namespace time.track
 {
     public partial class EmployeesScaleXtraReport : DevExpress.XtraReports.UI.XtraReport
     {
+        public EmployeesScaleXtraReport()
+        {
+            InitializeComponent();
+        }
+
+        private void PaintCells(XRTableCell cell)
+        {
+            DataRowView currentRowView = (DataRowView)GetCurrentRow();
+            if (currentRowView.Row[0].ToString() == "0")
+            {
+                cell.BackColor = Color.LightGray;
+                cell.ForeColor = Color.Black;
+            }
+        }
+
         private void xrTableCellDayValue_BeforePrint(object sender, PrintEventArgs e)
         {
             PaintCells((XRTableCell)sender);
