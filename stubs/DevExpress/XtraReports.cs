@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraReports (served by no registry here): what the report calls, printed to HTML.
+// Stand-in for DevExpress XtraReports: what the report calls, printed to HTML.
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -35,8 +35,6 @@ namespace DevExpress.XtraReports.UI
                 currentRow = row;
                 foreach (XRTableCell cell in Detail.Cells)
                 {
-                    cell.BackColor = Color.White;
-                    cell.ForeColor = Color.Black;
                     cell.Text = row[cell.DataBindings.DataMember].ToString();
                     cell.OnBeforePrint();
                 }
@@ -57,8 +55,8 @@ namespace DevExpress.XtraReports.UI
     public class XRTableCell
     {
         public string Text { get; set; }
-        public Color BackColor { get; set; }
-        public Color ForeColor { get; set; }
+        public Color BackColor { get; set; } = Color.Transparent;
+        public Color ForeColor { get; set; } = Color.Black;
         public XRBindingCollection DataBindings { get; } = new XRBindingCollection();
         public event PrintEventHandler BeforePrint;
 

@@ -22,7 +22,7 @@ namespace time.track
             this.Detail.Cells.Add(this.xrTableCellNumber);
             this.Detail.Cells.Add(this.xrTableCellName);
             // 
-            // xrTableCellDayValue, days 1 to 31
+            // xrTableCellDayValue
             // 
             for (int day = 1; day <= 31; day++)
             {

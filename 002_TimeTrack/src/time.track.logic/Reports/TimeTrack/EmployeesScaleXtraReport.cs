@@ -23,6 +23,11 @@ namespace time.track
                 cell.BackColor = Color.LightGray;
                 cell.ForeColor = Color.Black;
             }
+            else
+            {
+                cell.BackColor = Color.Transparent;
+                cell.ForeColor = Color.Black;
+            }
         }
 
         private void xrTableCellDayValue_BeforePrint(object sender, PrintEventArgs e)
@@ -38,6 +43,13 @@ namespace time.track
                 xrTableCellNumber.BackColor = Color.LightGray;
                 xrTableCellNumber.ForeColor = Color.Black;
                 xrTableCellName.BackColor = Color.LightGray;
+                xrTableCellName.ForeColor = Color.Black;
+            }
+            else
+            {
+                xrTableCellNumber.BackColor = Color.Transparent;
+                xrTableCellNumber.ForeColor = Color.Black;
+                xrTableCellName.BackColor = Color.Transparent;
                 xrTableCellName.ForeColor = Color.Black;
             }
         }
