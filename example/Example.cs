@@ -1,5 +1,5 @@
-#:project ../001_Employee/src/Employee_/Employee_.csproj
-#:project ../002_TimeTrack/src/time.track.logic/time.track.logic.csproj
+#:project ../src/Employee_/Employee_.csproj
+#:project ../src/time.track.logic/time.track.logic.csproj
 using System.Data;
 using System.Xml.Serialization;
 using time.track;
